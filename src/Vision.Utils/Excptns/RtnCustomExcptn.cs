@@ -1,0 +1,19 @@
+namespace IXVEVO.Vision.Utils.Excptns
+{
+    /// <summary>
+    /// this class stores the definitions of our custom
+    /// exceptions used to segment knwon errors from
+    /// unknowns and reacts according
+    /// </summary>
+    public static class RtnCExcptn
+    {
+        #region Public Constants
+
+        /// <summary>
+        /// The base exception code
+        /// </summary>
+        public static int Code { get; } = 23000;
+
+        #endregion
+    }
+}
