@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Management;
+using System.Runtime.Serialization.Formatters.Binary;
 using IXVEVO.Vision.Utils.Excptns;
 using Xunit;
 
@@ -46,6 +48,29 @@ namespace IXVEVO.Vision.Utils.Tests
             Assert.IsType<PropertyDoesNotExistException>(caught);
             Assert.Equal("PropertyDoesNotExistException:Name", caught.Message);
             Assert.Same(inner, caught.InnerException);
+        }
+
+        [Fact]
+        public void EveryExceptionSurvivesSerialization()
+        {
+            var formatter = new BinaryFormatter();
+            foreach (Exception original in new Exception[]
+            {
+                new ControllerDeviceIOException("a"), new DeviceListEmptyException("a")
+                , new DeviceListInvalidCharacterException("a"), new InternalDataBaseAccessDenied("a")
+                , new WMIAccessDenied("a"), new WMIMemoryException("a"), new SetupDiDisposedException("a")
+                , new DeviceNotFoundException("a"), new PropertyDoesNotExistException("a")
+            })
+            {
+                using (var stream = new MemoryStream())
+                {
+                    formatter.Serialize(stream, original);
+                    stream.Position = 0;
+                    var copy = (Exception)formatter.Deserialize(stream);
+                    Assert.IsType(original.GetType(), copy);
+                    Assert.Equal(original.Message, copy.Message);
+                }
+            }
         }
 
         private static void AssertTagged<T>(Func<string, Exception, T> create) where T : Exception

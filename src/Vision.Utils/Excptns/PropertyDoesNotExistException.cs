@@ -1,8 +1,10 @@
+using System;
 using System.Management;
 using System.Runtime.Serialization;
 
 namespace IXVEVO.Vision.Utils.Excptns
 {
+    [Serializable]
     public class PropertyDoesNotExistException : ManagementException
     {
         /// <summary>

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 
 namespace IXVEVO.Vision.Utils.Excptns
 {
+    [Serializable]
     public class SetupDiDisposedException : Exception
     {
         /// <summary>
