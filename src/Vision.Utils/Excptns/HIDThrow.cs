@@ -54,14 +54,14 @@ namespace IXVEVO.Vision.Utils.Excptns
         /// </exception>
         public static HIDThrow OutOfRange<T>(this HIDThrow self, IList<T> buffer, int offset, int count)
         {
-            Null(HIDThrow.If, buffer, "buffer");
+            HIDThrow.If.Null(buffer, nameof(buffer));
             if (offset < 0 || offset > buffer.Count)
             {
-                throw new ArgumentOutOfRangeException("offset");
+                throw new ArgumentOutOfRangeException(nameof(offset));
             }
             if (count < 0 || count > buffer.Count - offset)
             {
-                throw new ArgumentOutOfRangeException("count");
+                throw new ArgumentOutOfRangeException(nameof(count));
             }
             return null;
         }
