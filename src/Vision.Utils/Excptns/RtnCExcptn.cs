@@ -2,7 +2,7 @@ namespace IXVEVO.Vision.Utils.Excptns
 {
     /// <summary>
     /// this class stores the definitions of our custom
-    /// exceptions used to segment knwon errors from
+    /// exceptions used to segment known errors from
     /// unknowns and reacts according
     /// </summary>
     public static class RtnCExcptn
